@@ -67,12 +67,12 @@ namespace methods
             double y;
             do
             {
-                y = f(x);
-                x = y;
+                y = x;
+                x = f(y);
                 Writeln("Weird information: ", x);
-            } while (Abs(y) - x > e);
+            } while (Abs(y - x) > e);
 
-            return y;
+            return x;
 
         }
 

@@ -20,6 +20,14 @@ namespace paste_n_taste_your_pain
 
         public static bool IsInitialized;
 
+        // Точка входа
+        public static void Main()
+        {
+            EnsureInitialized();
+            InitFormulas();
+            RunSolutions();
+        }
+
         public static void RunSolutions()
         {
 
