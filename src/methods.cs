@@ -65,12 +65,16 @@ namespace methods
 
             double x = a;
             double y;
+
+            // counter -- количество проходов цикла (лимит 101)
+            byte counter = 0;
             do
             {
                 y = x;
                 x = f(y);
                 Writeln("Weird information: ", x);
-            } while (Abs(y - x) > e);
+                counter++;
+            } while (counter < 101 && Abs(y - x) > e);
 
             return x;
 

@@ -38,6 +38,14 @@ public class ProgramTests
     }
 
     [Fact]
+    public void StopsSimpleIterationsWhenPrecisionIsNegative()
+    {
+        var run = System.Threading.Tasks.Task.Run(() => Run("1 2\n-1\n0 1\n0.0001\n"));
+        Assert.True(run.Wait(TimeSpan.FromSeconds(10)));
+        Assert.Equal(2, Results(run.Result, "Результат метода простых итераций").Length);
+    }
+
+    [Fact]
     public void AsksForTheSegmentAgainWhileAIsNotBelowB()
     {
         var output = Run("2 1\n1 2\n0.0001\n0 1\n0.0001\n");
