@@ -66,8 +66,8 @@ namespace paste_n_taste_your_pain
                 IsConsoleApplication = true;
                 __CONFIG__.Add("locale", "ru");
                 __CONFIG__.Add("full_locale", "ru-RU");
-                PABCSystem_implementation______.PABCSystem_implementation______.az();
-                PABCExtensions_implementation______.PABCExtensions_implementation______.bc();
+                PABCSystem_implementation______.PABCSystem_implementation______.InitModule();
+                PABCExtensions_implementation______.PABCExtensions_implementation______.InitModule();
             }
         }
 

@@ -6,7 +6,7 @@ namespace PABCSystem_implementation______
     public class PABCSystem_implementation______
     {
         // Инициализация модуля PABCSystem: консольный ввод-вывод, числа с точкой
-        public static void az()
+        public static void InitModule()
         {
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
             PABCSystem.PABCSystem.CurrentIOSystem = new PABCSystem.IOStandardSystem();
@@ -19,7 +19,7 @@ namespace PABCExtensions_implementation______
     public class PABCExtensions_implementation______
     {
         // Инициализация модуля PABCExtensions: ему нечего готовить
-        public static void bc()
+        public static void InitModule()
         {
         }
     }
